@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Chessboard {
     public sealed partial class ChessFile : IEnumerable, IEnumerable<int> {
+        private int[] NullBasedArray;
         public ChessFile() { NullBasedArray = new int[8]; }
         [IndexerName("index")]
         internal int this[char file]

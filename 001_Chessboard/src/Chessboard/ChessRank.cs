@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace Chessboard {
     public sealed partial class ChessRank : IEnumerable, IEnumerable<int> {
+        private int[] NullBasedArray;
         public ChessRank() { NullBasedArray = new int[8]; }
         [System.Runtime.CompilerServices.IndexerName("index")]
         internal int this[char rank]
