@@ -55,6 +55,9 @@ namespace Tests
         [InlineData("002_Task2/src/Task2.2")]
         public void Problem2GivesZeroWhenBIsWiderThanTheRange(string folder) => Assert.Equal("0", Run(folder, "90 10 3 1\n"));
 
+        [Fact]
+        public void Problem2GivesZeroWhenBEqualsTheRange() => Assert.Equal("0", Run("002_Task2/src/AltaLia", "90 10 2 1\n"));
+
         [Theory]
         [InlineData("003_ConsoleApplication1/src/ConsoleApplication1", "2\n3 2 4\n3 2 4")]
         [InlineData("003_ConsoleApplication1/src/EvriZo", "2\n3 2 4\n3 2 4")]

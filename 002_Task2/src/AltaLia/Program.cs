@@ -39,7 +39,7 @@ namespace AltaLia
             double tan = Math.Round(Math.Tan((double)alpha / 360 * Math.PI), 12);
             double h = 2 * (R * tan);
 
-            if ((int)Math.Ceiling((double)b / h) > 1) 
+            if (b >= h) 
             {
                 File.WriteAllText("output.txt", "0");
             } else
