@@ -7,15 +7,11 @@ namespace ConsoleApplication1
         static void Main(string[] args)
         {
             string N = Console.ReadLine();
-            string NN = N;
             double ksi,S,H,r,l,L1,H1;
-            ksi = double.Parse(NN.Split(' ')[0]);
-            string SS = N;
-            S = double.Parse(SS.Split(' ')[1]);
-            string HH = N;
-            H = double.Parse(HH.Split(' ')[2]);
-            string rr = N;
-            r = double.Parse(rr.Split(' ')[3]);
+            ksi = double.Parse(N.Split(' ')[0]);
+            S = double.Parse(N.Split(' ')[1]);
+            H = double.Parse(N.Split(' ')[2]);
+            r = double.Parse(N.Split(' ')[3]);
             // This is r·tan(ksi/2) with ksi in degrees, so r=1 and ksi=90 give l=1.
             l = Math.Sqrt(r / Math.Cos(ksi / 2 * Math.PI / 180) * (r / Math.Cos(ksi / 2 * Math.PI / 180)) - r * r);
             H1 = 0;
@@ -23,7 +19,7 @@ namespace ConsoleApplication1
             // If H/2 exceeds l the root is NaN, which fails this test, so 0 prints.
             if (H1 > 0)
             {
-                L1 = Convert.ToDouble(S) / Convert.ToDouble(H1 * 2);
+                L1 = S / (H1 * 2);
                 // Rounds up: 2.5 becomes 3.5, which truncates to 3.
                 if (L1 > Math.Truncate(L1))
                 {
