@@ -9,7 +9,7 @@ namespace Task1
         {
             string alphabet = "ABCDEFGH";
             string input = File.ReadAllText("input.txt");
-            int A = (alphabet).IndexOf(input[0]);
+            int A = alphabet.IndexOf(input[0]);
             int B = int.Parse(input[1].ToString()) - 1;
             int temp = 0;
 

@@ -45,7 +45,7 @@ namespace AltaLia
             } else
             {
                 double d = 2 * Math.Sqrt(Math.Pow(R * tan, 2) - Math.Pow((double)b / 2, 2));
-                int n = (int)Math.Ceiling((double)a / d);
+                int n = (int)Math.Ceiling(a / d);
 
                 File.WriteAllText("output.txt", n.ToString());
             }

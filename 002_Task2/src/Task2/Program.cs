@@ -9,7 +9,7 @@ namespace Task2
         static void Main(string[] args)
         {
             var numbers = File.ReadAllText("input.txt").Split(' ');
-            var args_ = numbers.Select(c => { int f = int.Parse(c); return f; }).ToArray();
+            var args_ = numbers.Select(c => int.Parse(c)).ToArray();
 
             double hAngle = args_[0] / 180.0 * Math.PI;
             double speed = args_[1];

@@ -61,7 +61,7 @@ namespace Task3
         {
             List<Flower> flowers = new List<Flower>();
             string[] inputs = File.ReadAllLines("input.txt")[1].Split(' ');
-            int[] input = inputs.Select<string, int>(a => int.Parse(a)).ToArray();
+            int[] input = inputs.Select(a => int.Parse(a)).ToArray();
             
             for (int i = 0; i < input.Length; i++)
             {
