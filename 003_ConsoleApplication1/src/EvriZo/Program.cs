@@ -41,14 +41,13 @@ namespace EvriZo
 
         static void Main(string[] args)
         {
-            string txt = File.ReadAllText("input.txt");
             int N = Read(File.ReadAllLines("input.txt")[0])[0];
             List<string> rez = new List<string>();
-            var kn = Read(File.ReadAllLines("input.txt")[1]);
+            var counts = Read(File.ReadAllLines("input.txt")[1]);
 
             Flower[] flowers = new Flower[N];
             for (int i = 0; i < N; i++)
-                flowers[i] = new Flower(i+1, kn[i]);
+                flowers[i] = new Flower(i+1, counts[i]);
 
             if (N >= 3)
             {
@@ -61,12 +60,12 @@ namespace EvriZo
                         for (int i = 0; i < N - 1; i++)
                             if (flowers[i].count < flowers[i + 1].count)
                             {
-                                int trr = flowers[i].count;
-                                int trr0 = flowers[i].num;
+                                int count = flowers[i].count;
+                                int num = flowers[i].num;
                                 flowers[i].count = flowers[i + 1].count;
                                 flowers[i].num = flowers[i + 1].num;
-                                flowers[i + 1].count = trr;
-                                flowers[i + 1].num = trr0;
+                                flowers[i + 1].count = count;
+                                flowers[i + 1].num = num;
                                 flag = true;
                                 break;
                             }
