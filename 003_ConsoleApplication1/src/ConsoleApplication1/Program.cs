@@ -13,17 +13,17 @@ namespace ConsoleApplication1
             string a = fstr[1];
             //convert to list of sticks
             List<CV> lstr = new List<CV>();
-            List<string> asa = new List<string>();
-            asa.AddRange(a.Split(' '));
+            List<string> counts = new List<string>();
+            counts.AddRange(a.Split(' '));
             for(int i = 0; i < n; i++)
             {
                 CV k = new CV();
                 k.ind = i + 1;
-                k.count = int.Parse(asa[i]);
+                k.count = int.Parse(counts[i]);
                 lstr.Add(k);
             }
             //build triples from the largest remaining sticks
-            List<string> gth = new List<string>();
+            List<string> triples = new List<string>();
             while (lstr.Count >= 3)
             {
                 //sort list of sticks
@@ -35,7 +35,7 @@ namespace ConsoleApplication1
                             lstr[j] = lstr[i];
                             lstr[i] = cr;
                         }
-                gth.Add(lstr[0].ind.ToString() + " " + lstr[1].ind.ToString() + " " + lstr[2].ind.ToString());
+                triples.Add(lstr[0].ind.ToString() + " " + lstr[1].ind.ToString() + " " + lstr[2].ind.ToString());
                 // preparing for next triple:
                 lstr[2].count--;
                 if(lstr[2].count <= 0)
@@ -47,10 +47,10 @@ namespace ConsoleApplication1
                 if (lstr[0].count <= 0)
                     lstr.RemoveAt(0);
             }
-            System.Console.WriteLine(gth.Count.ToString());
-            for(int i = 0; i < gth.Count; i++)
+            System.Console.WriteLine(triples.Count.ToString());
+            for(int i = 0; i < triples.Count; i++)
             {
-                System.Console.WriteLine(gth[i]);
+                System.Console.WriteLine(triples[i]);
             }
         }
     }
